@@ -115,7 +115,7 @@ namespace ZwSybleRes
                 newCul = sDefaultCulture;
 
             if (m_curResSet != null)
-                m_curResSet.Close();
+                m_resMgr.ReleaseAllResources();
 
             m_usedCul = newCul;
             m_curResSet = m_resMgr.GetResourceSet(m_usedCul, true, true);

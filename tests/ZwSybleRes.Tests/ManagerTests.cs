@@ -58,5 +58,15 @@ namespace ZwSybleRes.Tests
             resMgr.SwitchCulture(sEnglish);
             Assert.Equal("Start sync", resMgr.GetString("StartSync"));
         }
+
+        [Fact]
+        public void SwitchingCultureKeepsTheSetsUsable()
+        {
+            Manager resMgr = Manager.LoadResource(sEnglish);
+            Manager.LoadResource(sChinese);
+            Assert.IsType<Icon>(resMgr.GetIco("syble0"));
+            Manager.LoadResource(sEnglish);
+            Assert.Equal("About", resMgr.GetString("About"));
+        }
     }
 }
