@@ -172,9 +172,7 @@ namespace ZwSybleRes
             if (string.IsNullOrEmpty(icoName))
                 return null;
 
-            // Unlike the string lookups, this passes no culture, so icons follow the thread's
-            // CurrentUICulture rather than m_usedCul.
-            object obj = m_resMgr.GetObject(icoName);
+            object obj = m_resMgr.GetObject(icoName, m_usedCul);
 
             if (obj == null)
                 return null;

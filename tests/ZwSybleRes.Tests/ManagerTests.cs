@@ -67,6 +67,8 @@ namespace ZwSybleRes.Tests
             Assert.IsType<Icon>(resMgr.GetIco("syble0"));
             Manager.LoadResource(sEnglish);
             Assert.Equal("About", resMgr.GetString("About"));
+            resMgr.CurrentCulture = sEnglish;
+            Assert.Equal("OK", resMgr.GetObject("OkButton"));
         }
     }
 }
